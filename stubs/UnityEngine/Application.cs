@@ -20,6 +20,8 @@ namespace UnityEngine
 
         public static event LogCallback logMessageReceived;
 
+        public static void Quit() { Engine.Quit(); }
+
         internal static void Log(string message, LogType type)
         {
             var handler = logMessageReceived;

@@ -1,0 +1,34 @@
+// Stand-in for UnityEngine's AudioSource and AudioClip: no sound; time runs with the frames while playing.
+namespace UnityEngine
+{
+    public class AudioClip : Object
+    {
+        public int samples, channels, frequency;
+        public float length { get { return samples / (float)frequency; } }
+
+        public static AudioClip Create(string name, int lengthSamples, int channels, int frequency, bool stream)
+        {
+            return new AudioClip { samples = lengthSamples, channels = channels, frequency = frequency };
+        }
+    }
+
+    public class AudioSource : Behaviour
+    {
+        public AudioClip clip;
+        public float volume = 1, time;
+        public bool isPlaying { get; private set; }
+
+        public void Play() { isPlaying = clip != null; }
+        public void Pause() { isPlaying = false; }
+        public void Stop() { isPlaying = false; time = 0; }
+
+        void Update()
+        {
+            if (!isPlaying) return;
+            time += Time.deltaTime;
+            if (time >= clip.length) { time = clip.length; isPlaying = false; }
+        }
+    }
+
+    public class Animator : Behaviour { }
+}
