@@ -97,7 +97,7 @@ return slua
             var L = state.lua;
             if (L.LoadBuffer(Encoding.UTF8.GetBytes(glue), "slua") != LuaStatus.OK || L.PCall(0, 1, 0) != LuaStatus.OK)
                 throw new Exception(toString(L, -1));
-            L.SetField(LuaRegistry.Index, "slua");
+            L.SetField((int)LuaRegistry.Index, "slua");
             L.NewTable();
             L.PushCFunction(gcFunction);
             L.SetField(-2, "__gc");

@@ -30,7 +30,7 @@ namespace SLua
             long id;
             lock (states) { id = ++nextId; states[id] = this; }
             lua.PushInteger(id);
-            lua.SetField(LuaRegistry.Index, "slua_state");
+            lua.SetField((int)LuaRegistry.Index, "slua_state");
             LuaObject.openGlue(this);
         }
 
