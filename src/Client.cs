@@ -113,9 +113,7 @@ public class Client
     {
         IPAddress ipAddress = IPAddress.Parse(IP);
 
-        // Port must parse as a 16-bit signed number, so anything above 32767 throws
-        // OverflowException.
-        int nort = Convert.ToInt16(Port);
+        int nort = Convert.ToUInt16(Port);
 
         IPEndPoint ipEndpoint = new IPEndPoint(ipAddress, nort);
 
@@ -198,9 +196,9 @@ public class Client
             // accumulated text taken as the whole reply.
             if (bytesRead > 0)
             {
-                // Each 1024-byte chunk is decoded separately, so a multi-byte UTF-8 character
-                // split across chunks is not joined.
-                stateObject.sb.Append(Encoding.UTF8.GetString(stateObject.buffer, 0, bytesRead));
+                char[] chars = new char[stateObject.decoder.GetCharCount(stateObject.buffer, 0, bytesRead)];
+                stateObject.decoder.GetChars(stateObject.buffer, 0, bytesRead, chars, 0);
+                stateObject.sb.Append(chars);
 
                 handler.BeginReceive(stateObject.buffer, 0, StateObject.BufferSize, 0, new AsyncCallback(ReceiveCallback), stateObject);
              
@@ -246,6 +244,8 @@ public class Client
         public byte[] buffer = new byte[BufferSize];
         // Received data string.
         public StringBuilder sb = new StringBuilder();
+        // Decodes the reply as one stream, so a character split across chunks is joined.
+        public Decoder decoder = Encoding.UTF8.GetDecoder();
 
 
     }
