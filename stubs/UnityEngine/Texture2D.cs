@@ -1,7 +1,9 @@
-// Stand-in for UnityEngine.Texture2D: the pixels in memory, row by row from the bottom.
+// Stand-in for UnityEngine.Texture and Texture2D: the pixels in memory, row by row from the bottom.
 namespace UnityEngine
 {
-    public class Texture2D : Object
+    public class Texture : Object { }
+
+    public class Texture2D : Texture
     {
         public int width { get; private set; }
         public int height { get; private set; }

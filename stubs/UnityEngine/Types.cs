@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine's Rect, AvatarIKGoal and ScreenOrientation: the plain types the wrappers name.
+// Stand-in for UnityEngine's Rect, Matrix4x4, AvatarIKGoal and ScreenOrientation: the plain types the wrappers name.
 namespace UnityEngine
 {
     public struct Rect
@@ -6,6 +6,8 @@ namespace UnityEngine
         public float x, y, width, height;
         public Rect(float x, float y, float width, float height) { this.x = x; this.y = y; this.width = width; this.height = height; }
     }
+
+    public struct Matrix4x4 { }
 
     public enum AvatarIKGoal { LeftFoot, RightFoot, LeftHand, RightHand }
 
