@@ -6,7 +6,7 @@ namespace UnityEngine
     public class Renderer : Component
     {
         Material _material;
-        public Material material { get { return _material ?? (_material = new Material("")); } set { _material = value; } }
+        public Material material { get { return _material ?? (_material = new Material("")); } }
     }
 
     public class Material : Object
