@@ -1,0 +1,74 @@
+using System;
+using SLua;
+using UnityEngine;
+using Xunit;
+
+[Collection("engine")]
+public class SLuaTests
+{
+    readonly LuaState lua;
+
+    public SLuaTests()
+    {
+        Engine.Reset();
+        var svr = new LuaSvr();
+        svr.init(null, null);
+        lua = svr.luaState;
+        foreach (Action<IntPtr> reg in new Action<IntPtr>[] { Lua_SmoothDamping.reg, Lua_Tweener.reg, Lua_UIClickTrigger.reg, Lua_UIDragTrigger.reg, Lua_UISelectTrigger.reg })
+            reg(lua.L);
+    }
+
+    void Give(string name, object o)
+    {
+        ((LuaFunction)lua.doString("return function(o) " + name + " = o end")).call(o);
+    }
+
+    [Fact]
+    public void LuaReadsAndWritesComponentPropertiesAndCallsMethods()
+    {
+        var go = new GameObject("obj");
+        var damping = go.AddComponent<SmoothDamping>();
+        var tweener = go.AddComponent<Tweener>();
+        Give("damping", damping);
+        Give("tweener", tweener);
+        lua.doString(@"damping.damp = damping.damp * 2
+            damping.targetVector3 = {x = 1, y = 2, z = 3}
+            damping.targetColor = {r = 0.5, g = 0.25, b = 0, a = 1}
+            tweener.duration = 2
+            tweener:Play(true)");
+        Assert.Equal(1f, damping.damp);
+        Assert.Equal(new Vector3(1, 2, 3), damping.targetVector3);
+        Assert.Equal(new Color(0.5f, 0.25f, 0, 1), damping.targetColor);
+        Assert.True(tweener.isPlaying);
+        Assert.Equal(2.0, lua.doString("return damping.targetVector3.y"));
+        Assert.Same(damping, lua.doString("return damping"));
+        lua.doString("tweener:Stop()");
+        Assert.False((bool)lua.doString("return tweener.isPlaying"));
+    }
+
+    [Fact]
+    public void UIClickTriggerInitFromLuaAddsOneTriggerWhoseEventsReachTheLuaCallback()
+    {
+        var go = new GameObject("button");
+        Give("go", go);
+        lua.doString(@"UIClickTrigger.init(go) UIClickTrigger.init(go)
+            calls = 0 UIClickTrigger.callback = function(name, obj, data) calls = calls + 1 got = {name, obj, data} end");
+        var data = new UnityEngine.EventSystems.PointerEventData();
+        go.SendMessage("OnPointerClick", data);
+        Assert.Equal(1L, lua.doString("return calls"));
+        Assert.Equal(UIClickTrigger.ON_CLICK, lua.doString("return got[1]"));
+        Assert.Same(go, lua.doString("return got[2]"));
+        Assert.Same(data, lua.doString("return got[3]"));
+    }
+
+    [Fact]
+    public void WrongArgumentsAndReadOnlyPropertiesRaiseLuaErrors()
+    {
+        Give("tweener", new GameObject("t").AddComponent<Tweener>());
+        var wrong = Assert.Throws<Exception>(() => lua.doString("tweener.duration = 'long'"));
+        Assert.Contains("Single expected", wrong.Message);
+        var caught = lua.doString("local ok, err = pcall(function() tweener.isPlaying = true end) return err");
+        Assert.Contains("isPlaying is read-only", (string)caught);
+        Assert.Throws<Exception>(() => lua.doString("UIClickTrigger.init(42)"));
+    }
+}
