@@ -28,6 +28,7 @@ namespace UnityEngine
         public static void RunFrame()
         {
             List<Behaviour> live = Live();
+            GUI.labels.Clear();
             foreach (Behaviour b in live)
                 if (!b.started && Alive(b)) { b.started = true; Send(b, "Start"); }
             foreach (string message in new[] { "FixedUpdate", "Update", "LateUpdate", "OnGUI" })

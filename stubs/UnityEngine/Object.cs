@@ -33,8 +33,19 @@ namespace UnityEngine
 
     public class Behaviour : Component
     {
-        public bool enabled = true;
+        bool on = true;
         internal bool awake, started;
+
+        public bool enabled
+        {
+            get { return on; }
+            set
+            {
+                if (on == value) return;
+                on = value;
+                if (awake && gameObject.activeInHierarchy) Engine.Send(this, value ? "OnEnable" : "OnDisable");
+            }
+        }
     }
 
     public class MonoBehaviour : Behaviour
