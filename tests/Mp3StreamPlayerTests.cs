@@ -1,0 +1,50 @@
+using System;
+using SLua;
+using UnityEngine;
+using Xunit;
+
+[Collection("engine")]
+public class Mp3StreamPlayerTests
+{
+    static readonly string Tone = AppContext.BaseDirectory + "data/tone.mp3";
+
+    public Mp3StreamPlayerTests() { Engine.Reset(); }
+
+    [Fact]
+    public void PlayFromLuaDecodesTheMp3AndStopsAtLengthCallingOnStoped()
+    {
+        var svr = new LuaSvr();
+        svr.init(null, null);
+        Lua_Mp3StreamPlayer.reg(svr.luaState.L);
+        var play = (LuaFunction)svr.luaState.doString(
+            "return function(url) Mp3StreamPlayer.OnStoped = function(p) stopped = p end return Mp3StreamPlayer.Play(url, 0.3) end");
+        var player = (Mp3StreamPlayer)play.call(Tone);
+        var source = player.GetComponent<AudioSource>();
+        Assert.True(source.isPlaying);
+        Assert.Equal("Play", player.PlaybackState);
+        Assert.InRange(source.clip.length, 0.5f, 0.7f);
+        for (int i = 0; i < 30; i++) Engine.RunFrame();
+        Assert.False(source.isPlaying);
+        Assert.Equal("Stopped", player.PlaybackState);
+        Assert.Same(player, svr.luaState.doString("return stopped"));
+    }
+
+    [Fact]
+    public void PauseHoldsTimeAndPlayResumesUntilTheClipEnds()
+    {
+        Mp3StreamPlayer.OnStoped = null;
+        var player = Mp3StreamPlayer.Play(Tone, 10);
+        var source = player.GetComponent<AudioSource>();
+        for (int i = 0; i < 6; i++) Engine.RunFrame();
+        player.pause();
+        float time = source.time;
+        for (int i = 0; i < 6; i++) Engine.RunFrame();
+        Assert.Equal(time, source.time);
+        Assert.Equal("Pause", player.PlaybackState);
+        player.play();
+        Engine.RunFrame();
+        Assert.True(source.time > time);
+        for (int i = 0; i < 60; i++) Engine.RunFrame();
+        Assert.Equal("Stopped", player.PlaybackState);
+    }
+}
