@@ -8,5 +8,5 @@ public class Consts
 	/// Replaces every occurrence of "Assets" in the path, not just the last folder.
 	/// </summary>
 	public static readonly string assetRoot = Application.dataPath.Replace ("Assets", "packages/");
-	public const string key = "<AES_KEY_PLACEHOLDER>";
+	public const string key = "RLuaScriptKey016";
 }

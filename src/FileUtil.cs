@@ -18,9 +18,9 @@ public class FileUtil {
 		case "editor":
 			return (withAlpha ? TextureFormat.DXT5 : TextureFormat.DXT1);
 		case "android":
-		    return (withAlpha ? TextureFormat.ETC_RGB4 : TextureFormat.ETC2_RGBA8);
+		    return (withAlpha ? TextureFormat.ETC2_RGBA8 : TextureFormat.ETC_RGB4);
 		case "iOS":
-			return (withAlpha ? TextureFormat.PVRTC_RGB4 : TextureFormat.PVRTC_RGBA4);
+			return (withAlpha ? TextureFormat.PVRTC_RGBA4 : TextureFormat.PVRTC_RGB4);
 		default:
 			return TextureFormat.DXT1;
 		}
@@ -136,17 +136,17 @@ public class FileUtil {
 
     private static string checkFile(string filepath, bool checkFolder = true) {
         
-        if (checkFolder) {
-            var fileWithoutFolder = Path.GetDirectoryName(filepath);
-            if (!Directory.Exists(fileWithoutFolder)) {
-                Directory.CreateDirectory(fileWithoutFolder);
-            }
-        }
-
         var tagPath = filepath;
 
         if (tagPath.StartsWith("file://")) {
             tagPath = tagPath.Replace("file://", string.Empty);
+        }
+
+        if (checkFolder) {
+            var fileWithoutFolder = Path.GetDirectoryName(tagPath);
+            if (!Directory.Exists(fileWithoutFolder)) {
+                Directory.CreateDirectory(fileWithoutFolder);
+            }
         }
 
 
