@@ -40,7 +40,7 @@ public static class Program
         return go;
     }
 
-    static void BuildScene()
+    public static void BuildScene()
     {
         var main = Make("RLua", false);
         main.AddComponent<InGameLog>();
