@@ -30,7 +30,7 @@ public class Lua_RootMotion_FinalIK_BipedIK : SLua.LuaObject {
       UnityEngine.AvatarIKGoal a1=default(UnityEngine.AvatarIKGoal);
       // The goal is read as an AvatarIKGoal enum from slot 2, so Lua passes the enum value for the
       // hand or foot.
-      SLua.LuaObject.checkEnum<UnityEngine.AvatarIKGoal>(l,2,ref a1);
+      SLua.LuaObject.checkEnum<UnityEngine.AvatarIKGoal>(l,2,out a1);
       float r=self.GetIKPositionWeight(a1);
       SLua.LuaObject.pushValue(l,true);
       SLua.LuaObject.pushValue(l,r);
@@ -45,7 +45,7 @@ public class Lua_RootMotion_FinalIK_BipedIK : SLua.LuaObject {
     try {
       RootMotion.FinalIK.BipedIK self=(RootMotion.FinalIK.BipedIK)SLua.LuaObject.checkSelf(l);
       UnityEngine.AvatarIKGoal a1=default(UnityEngine.AvatarIKGoal);
-      SLua.LuaObject.checkEnum<UnityEngine.AvatarIKGoal>(l,2,ref a1);
+      SLua.LuaObject.checkEnum<UnityEngine.AvatarIKGoal>(l,2,out a1);
       float r=self.GetIKRotationWeight(a1);
       SLua.LuaObject.pushValue(l,true);
       SLua.LuaObject.pushValue(l,r);
@@ -60,7 +60,7 @@ public class Lua_RootMotion_FinalIK_BipedIK : SLua.LuaObject {
     try {
       RootMotion.FinalIK.BipedIK self=(RootMotion.FinalIK.BipedIK)SLua.LuaObject.checkSelf(l);
       UnityEngine.AvatarIKGoal a1=default(UnityEngine.AvatarIKGoal);
-      SLua.LuaObject.checkEnum<UnityEngine.AvatarIKGoal>(l,2,ref a1);
+      SLua.LuaObject.checkEnum<UnityEngine.AvatarIKGoal>(l,2,out a1);
       // The weight in slot 3 is passed on unchanged; no clamping happens in this binding.
       System.Single a2;
       SLua.LuaObject.checkType(l,3,out a2);
@@ -78,7 +78,7 @@ public class Lua_RootMotion_FinalIK_BipedIK : SLua.LuaObject {
     try {
       RootMotion.FinalIK.BipedIK self=(RootMotion.FinalIK.BipedIK)SLua.LuaObject.checkSelf(l);
       UnityEngine.AvatarIKGoal a1=default(UnityEngine.AvatarIKGoal);
-      SLua.LuaObject.checkEnum<UnityEngine.AvatarIKGoal>(l,2,ref a1);
+      SLua.LuaObject.checkEnum<UnityEngine.AvatarIKGoal>(l,2,out a1);
       System.Single a2;
       SLua.LuaObject.checkType(l,3,out a2);
       self.SetIKRotationWeight(a1,a2);
@@ -94,10 +94,10 @@ public class Lua_RootMotion_FinalIK_BipedIK : SLua.LuaObject {
     try {
       RootMotion.FinalIK.BipedIK self=(RootMotion.FinalIK.BipedIK)SLua.LuaObject.checkSelf(l);
       UnityEngine.AvatarIKGoal a1=default(UnityEngine.AvatarIKGoal);
-      SLua.LuaObject.checkEnum<UnityEngine.AvatarIKGoal>(l,2,ref a1);
+      SLua.LuaObject.checkEnum<UnityEngine.AvatarIKGoal>(l,2,out a1);
       UnityEngine.Vector3 a2=default(UnityEngine.Vector3);
-      // Lua must pass a Vector3 in slot 3; checkType fills the default-initialised a2 by ref.
-      SLua.LuaObject.checkType(l,3,ref a2);
+      // Lua must pass a Vector3 in slot 3; checkType fills a2 through out.
+      SLua.LuaObject.checkType(l,3,out a2);
       self.SetIKPosition(a1,a2);
       SLua.LuaObject.pushValue(l,true);
       return 1;
@@ -111,10 +111,10 @@ public class Lua_RootMotion_FinalIK_BipedIK : SLua.LuaObject {
     try {
       RootMotion.FinalIK.BipedIK self=(RootMotion.FinalIK.BipedIK)SLua.LuaObject.checkSelf(l);
       UnityEngine.AvatarIKGoal a1=default(UnityEngine.AvatarIKGoal);
-      SLua.LuaObject.checkEnum<UnityEngine.AvatarIKGoal>(l,2,ref a1);
+      SLua.LuaObject.checkEnum<UnityEngine.AvatarIKGoal>(l,2,out a1);
       UnityEngine.Quaternion a2=default(UnityEngine.Quaternion);
       // Slot 3 must hold a Quaternion. Any normalisation is left to BipedIK.
-      SLua.LuaObject.checkType(l,3,ref a2);
+      SLua.LuaObject.checkType(l,3,out a2);
       self.SetIKRotation(a1,a2);
       SLua.LuaObject.pushValue(l,true);
       return 1;
@@ -128,7 +128,7 @@ public class Lua_RootMotion_FinalIK_BipedIK : SLua.LuaObject {
     try {
       RootMotion.FinalIK.BipedIK self=(RootMotion.FinalIK.BipedIK)SLua.LuaObject.checkSelf(l);
       UnityEngine.AvatarIKGoal a1=default(UnityEngine.AvatarIKGoal);
-      SLua.LuaObject.checkEnum<UnityEngine.AvatarIKGoal>(l,2,ref a1);
+      SLua.LuaObject.checkEnum<UnityEngine.AvatarIKGoal>(l,2,out a1);
       UnityEngine.Vector3 v=self.GetIKPosition(a1);
       SLua.LuaObject.pushValue(l,true);
       SLua.LuaObject.pushValue(l,v);
@@ -143,7 +143,7 @@ public class Lua_RootMotion_FinalIK_BipedIK : SLua.LuaObject {
     try {
       RootMotion.FinalIK.BipedIK self=(RootMotion.FinalIK.BipedIK)SLua.LuaObject.checkSelf(l);
       UnityEngine.AvatarIKGoal a1=default(UnityEngine.AvatarIKGoal);
-      SLua.LuaObject.checkEnum<UnityEngine.AvatarIKGoal>(l,2,ref a1);
+      SLua.LuaObject.checkEnum<UnityEngine.AvatarIKGoal>(l,2,out a1);
       UnityEngine.Quaternion q=self.GetIKRotation(a1);
       SLua.LuaObject.pushValue(l,true);
       SLua.LuaObject.pushValue(l,q);
@@ -186,7 +186,7 @@ public class Lua_RootMotion_FinalIK_BipedIK : SLua.LuaObject {
     try {
       RootMotion.FinalIK.BipedIK self=(RootMotion.FinalIK.BipedIK)SLua.LuaObject.checkSelf(l);
       UnityEngine.Vector3 a1=default(UnityEngine.Vector3);
-      SLua.LuaObject.checkType(l,2,ref a1);
+      SLua.LuaObject.checkType(l,2,out a1);
       self.SetLookAtPosition(a1);
       SLua.LuaObject.pushValue(l,true);
       return 1;
@@ -200,7 +200,7 @@ public class Lua_RootMotion_FinalIK_BipedIK : SLua.LuaObject {
     try {
       RootMotion.FinalIK.BipedIK self=(RootMotion.FinalIK.BipedIK)SLua.LuaObject.checkSelf(l);
       UnityEngine.Vector3 a1=default(UnityEngine.Vector3);
-      SLua.LuaObject.checkType(l,2,ref a1);
+      SLua.LuaObject.checkType(l,2,out a1);
       self.SetSpinePosition(a1);
       SLua.LuaObject.pushValue(l,true);
       return 1;
@@ -228,7 +228,7 @@ public class Lua_RootMotion_FinalIK_BipedIK : SLua.LuaObject {
     try {
       RootMotion.FinalIK.BipedIK self=(RootMotion.FinalIK.BipedIK)SLua.LuaObject.checkSelf(l);
       UnityEngine.AvatarIKGoal a1=default(UnityEngine.AvatarIKGoal);
-      SLua.LuaObject.checkEnum<UnityEngine.AvatarIKGoal>(l,2,ref a1);
+      SLua.LuaObject.checkEnum<UnityEngine.AvatarIKGoal>(l,2,out a1);
       RootMotion.FinalIK.IKSolverLimb ik=self.GetGoalIK(a1);
       SLua.LuaObject.pushValue(l,true);
       // The solver is cast to object before pushing, so SLua pushes it as a general reference to

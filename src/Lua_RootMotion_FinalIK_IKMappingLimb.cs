@@ -75,7 +75,7 @@ public class Lua_RootMotion_FinalIK_IKMappingLimb : LuaObject {
 			self=(RootMotion.FinalIK.IKMappingLimb)checkSelf(l);
 			// The numeric value must match a member of IKMappingLimb.BoneMapType, which is
 			// registered in Lua as 0 to 3.
-			checkEnum(l,2,ref a2);
+			checkEnum(l,2,out a2);
 			var ret=self.GetBoneMap(a2);
 			pushValue(l,true);
 			pushValue(l,ret);

@@ -30,7 +30,7 @@ public class Lua_RootMotion_FinalIK_IKSolverFABRIKRoot : LuaObject
             RootMotion.FinalIK.IKSolverFABRIKRoot self=(RootMotion.FinalIK.IKSolverFABRIKRoot)checkSelf(l);
             System.String a2;
             checkType(l,2,out a2);
-            var ret=self.IsValid(out a2);
+            var ret=self.IsValid(ref a2);
             pushValue(l,true);
             pushValue(l,ret);
             pushValue(l,a2);

@@ -62,12 +62,12 @@ public class Lua_RootMotion_FinalIK_IKSolverLookAt : LuaObject
         try {
             IKSolverLookAt self=(IKSolverLookAt)checkSelf(l);
             string a1;
-            // The out parameter is still read from stack slot 2, so Lua callers must pass a
-            // placeholder string there even though IsValid overwrites it.
+            // IsValid takes the message by ref, so Lua callers pass the starting string in stack
+            // slot 2 and get the possibly changed one back.
             checkType(l,2,out a1);
             // Returns three values to Lua: the success flag, the validity result and the message
             // IsValid wrote into a1.
-            var ret=self.IsValid(out a1);
+            var ret=self.IsValid(ref a1);
             pushValue(l, true);
             pushValue(l, ret);
             pushValue(l, a1);

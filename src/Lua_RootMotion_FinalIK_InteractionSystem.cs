@@ -16,11 +16,11 @@ public class Lua_RootMotion_FinalIK_InteractionSystem : SLua.LuaObject {
         // caller.
         try {
             RootMotion.FinalIK.InteractionSystem self = (RootMotion.FinalIK.InteractionSystem)SLua.LuaObject.checkSelf(l);
-            // checkEnum takes the variable by ref, so C# requires it to be assigned first. The
-            // default value is always overwritten or the call throws.
+            // checkEnum fills the variable through out; the default it starts at is always
+            // overwritten or the call throws.
             RootMotion.FinalIK.FullBodyBipedEffector a1 = default(RootMotion.FinalIK.FullBodyBipedEffector);
             // The effector enum is read from index 2, just after self.
-            SLua.LuaObject.checkEnum(l, 2, ref a1);
+            SLua.LuaObject.checkEnum(l, 2, out a1);
             var ret = self.IsInInteraction(a1);
             // The success flag is pushed before the result, and the return value of 2 must match
             // the two pushes.
@@ -47,7 +47,7 @@ public class Lua_RootMotion_FinalIK_InteractionSystem : SLua.LuaObject {
             } else if (argc == 2) {
                 RootMotion.FinalIK.InteractionSystem self = (RootMotion.FinalIK.InteractionSystem)SLua.LuaObject.checkSelf(l);
                 RootMotion.FinalIK.FullBodyBipedEffector a1 = default(RootMotion.FinalIK.FullBodyBipedEffector);
-                SLua.LuaObject.checkEnum(l, 2, ref a1);
+                SLua.LuaObject.checkEnum(l, 2, out a1);
                 var ret = self.IsPaused(a1);
                 LuaInterface.LuaDLL.lua_pushboolean(l, true);
                 LuaInterface.LuaDLL.lua_pushboolean(l, ret);
@@ -81,7 +81,7 @@ public class Lua_RootMotion_FinalIK_InteractionSystem : SLua.LuaObject {
         try {
             RootMotion.FinalIK.InteractionSystem self = (RootMotion.FinalIK.InteractionSystem)SLua.LuaObject.checkSelf(l);
             RootMotion.FinalIK.FullBodyBipedEffector a1 = default(RootMotion.FinalIK.FullBodyBipedEffector);
-            SLua.LuaObject.checkEnum(l, 2, ref a1);
+            SLua.LuaObject.checkEnum(l, 2, out a1);
             // The arguments are in call order: effector at 2, interaction object at 3, flag at 4.
             // Changing their order here without changing the Lua callers would misread every
             // argument.
@@ -104,7 +104,7 @@ public class Lua_RootMotion_FinalIK_InteractionSystem : SLua.LuaObject {
         try {
             RootMotion.FinalIK.InteractionSystem self = (RootMotion.FinalIK.InteractionSystem)SLua.LuaObject.checkSelf(l);
             RootMotion.FinalIK.FullBodyBipedEffector a1 = default(RootMotion.FinalIK.FullBodyBipedEffector);
-            SLua.LuaObject.checkEnum(l, 2, ref a1);
+            SLua.LuaObject.checkEnum(l, 2, out a1);
             var ret = self.PauseInteraction(a1);
             LuaInterface.LuaDLL.lua_pushboolean(l, true);
             LuaInterface.LuaDLL.lua_pushboolean(l, ret);
@@ -118,7 +118,7 @@ public class Lua_RootMotion_FinalIK_InteractionSystem : SLua.LuaObject {
         try {
             RootMotion.FinalIK.InteractionSystem self = (RootMotion.FinalIK.InteractionSystem)SLua.LuaObject.checkSelf(l);
             RootMotion.FinalIK.FullBodyBipedEffector a1 = default(RootMotion.FinalIK.FullBodyBipedEffector);
-            SLua.LuaObject.checkEnum(l, 2, ref a1);
+            SLua.LuaObject.checkEnum(l, 2, out a1);
             var ret = self.ResumeInteraction(a1);
             LuaInterface.LuaDLL.lua_pushboolean(l, true);
             LuaInterface.LuaDLL.lua_pushboolean(l, ret);
@@ -132,7 +132,7 @@ public class Lua_RootMotion_FinalIK_InteractionSystem : SLua.LuaObject {
         try {
             RootMotion.FinalIK.InteractionSystem self = (RootMotion.FinalIK.InteractionSystem)SLua.LuaObject.checkSelf(l);
             RootMotion.FinalIK.FullBodyBipedEffector a1 = default(RootMotion.FinalIK.FullBodyBipedEffector);
-            SLua.LuaObject.checkEnum(l, 2, ref a1);
+            SLua.LuaObject.checkEnum(l, 2, out a1);
             var ret = self.StopInteraction(a1);
             LuaInterface.LuaDLL.lua_pushboolean(l, true);
             LuaInterface.LuaDLL.lua_pushboolean(l, ret);
@@ -182,7 +182,7 @@ public class Lua_RootMotion_FinalIK_InteractionSystem : SLua.LuaObject {
         try {
             RootMotion.FinalIK.InteractionSystem self = (RootMotion.FinalIK.InteractionSystem)SLua.LuaObject.checkSelf(l);
             RootMotion.FinalIK.FullBodyBipedEffector a1 = default(RootMotion.FinalIK.FullBodyBipedEffector);
-            SLua.LuaObject.checkEnum(l, 2, ref a1);
+            SLua.LuaObject.checkEnum(l, 2, out a1);
             var ret = self.GetInteractionObject(a1);
             LuaInterface.LuaDLL.lua_pushboolean(l, true);
             // pushValue chooses the Lua representation from the runtime type of the returned
@@ -198,7 +198,7 @@ public class Lua_RootMotion_FinalIK_InteractionSystem : SLua.LuaObject {
         try {
             RootMotion.FinalIK.InteractionSystem self = (RootMotion.FinalIK.InteractionSystem)SLua.LuaObject.checkSelf(l);
             RootMotion.FinalIK.FullBodyBipedEffector a1 = default(RootMotion.FinalIK.FullBodyBipedEffector);
-            SLua.LuaObject.checkEnum(l, 2, ref a1);
+            SLua.LuaObject.checkEnum(l, 2, out a1);
             var ret = self.GetProgress(a1);
             LuaInterface.LuaDLL.lua_pushboolean(l, true);
             // GetProgress returns a float, which widens to a Lua number. A script sees the float's
