@@ -23,7 +23,11 @@ public class ClientTests
     {
         int port = FreePort();
         new Thread(() => GameServer.Main(new[] { port.ToString() })) { IsBackground = true }.Start();
-        Thread.Sleep(200);
+        for (int i = 0; i < 100; i++)
+        {
+            try { new TcpClient("127.0.0.1", port).Close(); break; }
+            catch (SocketException) { Thread.Sleep(20); }
+        }
         Client.IP = "127.0.0.1";
         Client.Port = port.ToString();
         return port;

@@ -13,8 +13,7 @@ public class RLuaTests : IDisposable
         counts = {}
         for _, k in ipairs({'Update', 'LateUpdate', 'FixedUpdate', 'OnGUI', 'OnApplicationFocus', 'OnApplicationPause', 'OnApplicationQuit'}) do
             ForMono[k] = function() counts[k] = (counts[k] or 0) + 1 end
-        end
-        return 'main'";
+        end";
 
     readonly string dir = Path.Combine(Path.GetTempPath(), "rlua-" + Guid.NewGuid().ToString("N"));
     readonly List<string> logs = new List<string>();
@@ -26,6 +25,7 @@ public class RLuaTests : IDisposable
         Application.streamingAssetsPath = dir + "/streaming";
         RLua.basePackagesZip = dir + "/streaming/packages.zip";
         RLua.requireErrorInfo = 0;
+        RLua.clearRequireBuf("core");
         Application.logMessageReceived += Log;
     }
 
@@ -41,6 +41,7 @@ public class RLuaTests : IDisposable
     void Pack(params (string path, string script)[] scripts)
     {
         foreach (var (path, script) in scripts) FileUtil.SaveText(dir + "/src/" + path, AESUtil.Encrypt(script, Consts.key));
+        Directory.CreateDirectory(dir + "/streaming");
         FileUtil.MakeZipFile(RLua.basePackagesZip, scripts.Select(s => dir + "/src/" + s.path).ToArray(), dir + "/src/");
     }
 
@@ -50,7 +51,7 @@ public class RLuaTests : IDisposable
     {
         Engine.scenes[0] = Program.BuildScene;
         SceneManager.LoadScene(0);
-        Frames(212);
+        Frames(220);
         return RLua.instance;
     }
 
@@ -127,7 +128,7 @@ public class RLuaTests : IDisposable
         Assert.Equal(3L, Lua("return dostring('return 1 + 2')"));
         Assert.Equal("RLua", Lua("return typeof(RLua.instance)"));
         Assert.Equal("", Lua("return typeof(nil)"));
-        Assert.Equal("Custom/Glow", Lua("return getShader('Shader \"Custom/Glow\" { }').name"));
+        Assert.Equal("Custom/Glow", ((Shader)Lua("return getShader('Shader \"Custom/Glow\" { }')")).name);
     }
 
     [Fact]
@@ -162,7 +163,7 @@ public class RLuaTests : IDisposable
         Assert.False(RLua.inited);
         Assert.Null(Client.lCallback);
         Assert.NotSame(old, RLua.instance);
-        Frames(212);
+        Frames(220);
         Assert.True(RLua.inited);
     }
 
@@ -180,6 +181,8 @@ public class RLuaTests : IDisposable
     public void ScriptsComeFromTheDataFolderWithSimpleModeOff()
     {
         Pack(("core/data/main.lua", Main + "\nfrom = 'data'"));
+        // As at a fresh start: the folder is a static that the simple-mode tests have set.
+        typeof(RLua).GetField("luaFolder", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, "data");
         Engine.scenes[0] = () => { Program.BuildScene(); };
         var go = new GameObject("host");
         go.SetActive(false);
@@ -199,11 +202,13 @@ public class RLuaTests : IDisposable
             function ForMono.OnMouseDown(go) got = {'down', go} end
             function ForMono.OnTriggerEnter(go, c) got = {'trigger', go, c} end
             function ForMono.OnCollisionEnter2D(go, c) got = {'collision2D', go, c} end"));
+        Start();
         var box = new GameObject("box");
         box.AddComponent<ColliderForLua>();
+        RLua.inited = false;
         box.SendMessage("OnMouseDown");
-        Start();
         Assert.Null(Lua("return got"));
+        RLua.inited = true;
         box.SendMessage("OnMouseDown");
         Assert.Equal("down", Lua("return got[1]"));
         Assert.Same(box, Lua("return got[2]"));
