@@ -136,12 +136,12 @@ public class Lua_Vuforia_DigitalEyewearAbstractBehaviour : LuaObject
 	public static int SetMode(System.IntPtr l)
 	{
 		DigitalEyewearAbstractBehaviour self;
-		// The enum local is declared outside the try block and starts at its default, so checkEnum
-		// fills it by ref before the call.
+		// The enum local is declared outside the try block and starts at its default, and checkEnum
+		// sets it through out before the call.
 		Device.Mode a1 = default(Device.Mode);
 		try{
 			self = (DigitalEyewearAbstractBehaviour)checkSelf(l);
-			checkEnum(l, 2, ref a1);
+			checkEnum(l, 2, out a1);
 			self.SetMode(a1);
 			pushValue(l, true);
 			return 1;
@@ -158,7 +158,7 @@ public class Lua_Vuforia_DigitalEyewearAbstractBehaviour : LuaObject
 		Vuforia.DistortionRenderingMode a1 = default(Vuforia.DistortionRenderingMode);
 		try{
 			self = (DigitalEyewearAbstractBehaviour)checkSelf(l);
-			checkEnum(l, 2, ref a1);
+			checkEnum(l, 2, out a1);
 			self.SetDistortionRendering(a1);
 			pushValue(l, true);
 			return 1;
@@ -193,7 +193,7 @@ public class Lua_Vuforia_DigitalEyewearAbstractBehaviour : LuaObject
 		Vuforia.DigitalEyewearAbstractBehaviour.EyewearType a1 = default(Vuforia.DigitalEyewearAbstractBehaviour.EyewearType);
 		try{
 			self = (DigitalEyewearAbstractBehaviour)checkSelf(l);
-			checkEnum(l, 2, ref a1);
+			checkEnum(l, 2, out a1);
 			self.SetEyewearType(a1);
 			pushValue(l, true);
 			return 1;
@@ -226,7 +226,7 @@ public class Lua_Vuforia_DigitalEyewearAbstractBehaviour : LuaObject
 		Vuforia.DigitalEyewearAbstractBehaviour.StereoFramework a1 = default(Vuforia.DigitalEyewearAbstractBehaviour.StereoFramework);
 		try {
 			self = (DigitalEyewearAbstractBehaviour)checkSelf(l);
-			checkEnum(l, 2, ref a1);
+			checkEnum(l, 2, out a1);
 			self.SetStereoCameraConfiguration(a1);
 			pushValue(l, true);
 			return 1;
