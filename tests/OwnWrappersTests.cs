@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using SLua;
 using UnityEngine;
 using Xunit;
@@ -7,14 +8,22 @@ using Xunit;
 public class OwnWrappersTests
 {
     [Fact]
-    public void LuaCallsTheOwnClassesThroughTheirWrappers()
+    public void InitRegistersEveryBindListTableAndTheOwnClassesAnswerThroughTheirWrappers()
     {
         Engine.Reset();
         var svr = new LuaSvr();
         svr.init(null, null);
         var lua = svr.luaState;
-        foreach (Action<IntPtr> reg in new Action<IntPtr>[] { Lua_AnimationEventToLua.reg, Lua_ReferLuaComponent.reg, Lua_ReferLuaPrefab.reg, Lua_TextureScale.reg })
-            reg(lua.L);
+        int entries = BindUnity.GetBindList().Length + BindCustom.GetBindList().Length;
+        Assert.Equal((long)entries, lua.doString(@"local n = 0
+            for t, info in pairs(debug.getregistry().slua.types) do
+                local found = _G
+                for part in string.gmatch(info.name, '[^.]+') do found = rawget(found, part) end
+                assert(found == t, info.name)
+                n = n + 1
+            end
+            return n"));
+
         var go = new GameObject("hero");
         go.AddComponent<AnimationEventToLua>();
         var comp = go.AddComponent<ReferLuaComponent>();
@@ -26,11 +35,18 @@ public class OwnWrappersTests
         lua.doString(@"TextureScale.Bilinear(tex, 4, 3)
             comp.componentName = comp.componentName .. '2' comp.built = true
             prefab.onlyForTestMode = not prefab.built
-            AnimationEventToLua.callback = function(ani, name) got = name end");
+            AnimationEventToLua.callback = function(ani, name) got = name end
+            RLua.platform = 'iOS'
+            Client.Port = '40000'");
         go.SendMessage("act_3");
         Assert.Equal((4, 3), (tex.width, tex.height));
         Assert.Equal(("panel2", true, true), (comp.componentName, comp.built, prefab.onlyForTestMode));
         Assert.Equal("act_3", lua.doString("return got"));
+        Assert.Equal((long)TextureFormat.PVRTC_RGBA4, lua.doString("return FileUtil.getTextureFormat(true)"));
+        Assert.Equal("packages/", lua.doString("return RLua.packagesFolder"));
+        Assert.Equal(("40000", "false"), ((string)lua.doString("return Client.Port"), (string)lua.doString("return NativeUtil.isWifiConnected()")));
         AnimationEventToLua.callback = null;
+        RLua.platform = "android";
+        Client.Port = "8765";
     }
 }

@@ -85,6 +85,7 @@ function import(ns)
     if types[v] and rawget(_G, k) == nil then rawset(_G, k, v) end
   end
 end
+slua.types = types
 slua.cache = setmetatable({}, {__mode = 'v'})
 return slua
 ";
