@@ -37,7 +37,6 @@ public class ClientTests
     {
         var svr = new LuaSvr();
         svr.init(null, null);
-        Lua_Client.reg(svr.luaState.L);
         svr.luaState.doString("replies = {} Client.lCallback = function(r) replies[#replies + 1] = r end");
         Client.Update();
         svr.luaState.doString("replies = {}");

@@ -9,10 +9,6 @@ public class FinalIKTests
         var svr = new SLua.LuaSvr();
         svr.init(null, null);
         lua = svr.luaState;
-        Lua_RootMotion_FinalIK_IKSolver.reg(lua.L);
-        Lua_RootMotion_FinalIK_IKSolverTrigonometric.reg(lua.L);
-        Lua_RootMotion_FinalIK_IKSolverLimb.reg(lua.L);
-        Lua_RootMotion_FinalIK_IKSolverLimb_BendModifier.reg(lua.L);
     }
 
     [Fact]

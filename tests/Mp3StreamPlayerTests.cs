@@ -15,7 +15,6 @@ public class Mp3StreamPlayerTests
     {
         var svr = new LuaSvr();
         svr.init(null, null);
-        Lua_Mp3StreamPlayer.reg(svr.luaState.L);
         var play = (LuaFunction)svr.luaState.doString(
             "return function(url) Mp3StreamPlayer.OnStoped = function(p) stopped = p end return Mp3StreamPlayer.Play(url, 0.3) end");
         var player = (Mp3StreamPlayer)play.call(Tone);

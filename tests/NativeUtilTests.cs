@@ -8,7 +8,6 @@ public class NativeUtilTests
     {
         var svr = new LuaSvr();
         svr.init(null, null);
-        Lua_NativeUtil.reg(svr.luaState.L);
         Assert.Equal("640.0x480.0", svr.luaState.doString(
             "NativeUtil.SetGameViewAspect(640, 480) local v = NativeUtil.GetGameViewAspect() return v.x .. 'x' .. v.y"));
     }

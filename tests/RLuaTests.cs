@@ -183,7 +183,6 @@ public class RLuaTests : IDisposable
         Pack(("core/data/main.lua", Main + "\nfrom = 'data'"));
         // As at a fresh start: the folder is a static that the simple-mode tests have set.
         typeof(RLua).GetField("luaFolder", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, "data");
-        Engine.scenes[0] = () => { Program.BuildScene(); };
         var go = new GameObject("host");
         go.SetActive(false);
         var rlua = go.AddComponent<RLua>();

@@ -14,8 +14,6 @@ public class SLuaTests
         var svr = new LuaSvr();
         svr.init(null, null);
         lua = svr.luaState;
-        foreach (Action<IntPtr> reg in new Action<IntPtr>[] { Lua_SmoothDamping.reg, Lua_Tweener.reg, Lua_UIClickTrigger.reg, Lua_UIDragTrigger.reg, Lua_UISelectTrigger.reg })
-            reg(lua.L);
     }
 
     void Give(string name, object o)

@@ -55,13 +55,7 @@ public class VuforiaTests
     public void LuaReachesTheTrackerManagerAndATrackablesNameAndStatusThroughTheWrappers()
     {
         var svr = new LuaSvr();
-        System.IntPtr l = svr.luaState.L;
-        Lua_Vuforia_TrackerManager.reg(l);
-        Lua_Vuforia_TrackableBehaviour.reg(l);
-        Lua_Vuforia_TrackableBehaviour_Status.reg(l);
-        Lua_Vuforia_DataSetTrackableBehaviour.reg(l);
-        Lua_Vuforia_ImageTargetAbstractBehaviour.reg(l);
-        Lua_Vuforia_ImageTargetBehaviour.reg(l);
+        svr.init(null, null);
         var target = new GameObject("marker").AddComponent<ImageTargetBehaviour>();
         target.TrackableName = "poster";
         var f = (LuaFunction)svr.luaState.doString(
