@@ -378,7 +378,6 @@ return slua
         {
             p = L.AbsIndex(p);
             var lt = L.Type(p);
-            var state = LuaState.get(L.Handle);
             if (t == typeof(object))
             {
                 switch (lt)
@@ -386,8 +385,8 @@ return slua
                     case LuaType.Boolean: return L.ToBoolean(p);
                     case LuaType.Number: return L.IsInteger(p) ? (object)L.ToInteger(p) : L.ToNumber(p);
                     case LuaType.String: return toString(L, p);
-                    case LuaType.Table: return new LuaTable(state, p);
-                    case LuaType.Function: return new LuaFunction(state, p);
+                    case LuaType.Table: return new LuaTable(LuaState.get(L.Handle), p);
+                    case LuaType.Function: return new LuaFunction(LuaState.get(L.Handle), p);
                     case LuaType.UserData: return toObject(L, p);
                     default: return null;
                 }
@@ -414,12 +413,12 @@ return slua
             }
             else if (lt == LuaType.Function)
             {
-                if (t == typeof(LuaFunction)) return new LuaFunction(state, p);
-                if (typeof(Delegate).IsAssignableFrom(t)) return makeDelegate(state, L, p, t);
+                if (t == typeof(LuaFunction)) return new LuaFunction(LuaState.get(L.Handle), p);
+                if (typeof(Delegate).IsAssignableFrom(t)) return makeDelegate(LuaState.get(L.Handle), L, p, t);
             }
             else if (lt == LuaType.Table)
             {
-                if (t == typeof(LuaTable)) return new LuaTable(state, p);
+                if (t == typeof(LuaTable)) return new LuaTable(LuaState.get(L.Handle), p);
                 if (t == typeof(Vector2)) return new Vector2(field(L, p, "x"), field(L, p, "y"));
                 if (t == typeof(Vector3)) return new Vector3(field(L, p, "x"), field(L, p, "y"), field(L, p, "z"));
                 if (t == typeof(Vector4)) return new Vector4(field(L, p, "x"), field(L, p, "y"), field(L, p, "z"), field(L, p, "w"));
