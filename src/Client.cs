@@ -132,7 +132,11 @@ public class Client
 
         socketEventArg.RemoteEndPoint = ipEndpoint;
 
-        clientSocket.ConnectAsync(socketEventArg);
+        // A connect that completes at once raises no Completed event.
+        if (!clientSocket.ConnectAsync(socketEventArg))
+        {
+            onConnect(clientSocket, socketEventArg);
+        }
     }
 
 
