@@ -34,6 +34,8 @@ public class Mp3StreamPlayerTests
         Mp3StreamPlayer.OnStoped = null;
         var player = Mp3StreamPlayer.Play(Tone, 10);
         var source = player.GetComponent<AudioSource>();
+        player.Volume = 0.25f;
+        Assert.Equal(0.25f, source.volume);
         for (int i = 0; i < 6; i++) Engine.RunFrame();
         player.pause();
         float time = source.time;
@@ -45,5 +47,21 @@ public class Mp3StreamPlayerTests
         Assert.True(source.time > time);
         for (int i = 0; i < 60; i++) Engine.RunFrame();
         Assert.Equal("Stopped", player.PlaybackState);
+    }
+
+    [Fact]
+    public void AMissingFileLogsAnErrorAndStaysStopped()
+    {
+        string logged = null;
+        Application.LogCallback log = (text, trace, type) => { if (type == LogType.Error) logged = text; };
+        Application.logMessageReceived += log;
+        try
+        {
+            var player = Mp3StreamPlayer.Play(AppContext.BaseDirectory + "data/none.mp3", 1);
+            Assert.Equal("Stopped", player.PlaybackState);
+            Assert.False(player.GetComponent<AudioSource>().isPlaying);
+            Assert.Contains("none.mp3", logged);
+        }
+        finally { Application.logMessageReceived -= log; }
     }
 }

@@ -1,5 +1,7 @@
 // Replacement for uAudio's mp3 streamer (the vendor's package is not in a registry), over NLayer:
 // Play reads the URL's bytes, decodes them to a clip and plays it on the player's AudioSource.
+using System;
+using System.Collections.Generic;
 using System.IO;
 using NLayer;
 using UnityEngine;
@@ -39,7 +41,15 @@ namespace uAudio
             if (loaded != url || source.clip == null)
             {
                 source.Stop();
-                source.clip = Decode(new WWW(url).bytes);
+                state = uAudio_backend.PlayBackState.Stopped;
+                try { source.clip = Decode(new WWW(url).bytes); }
+                catch (Exception e)
+                {
+                    source.clip = null;
+                    loaded = null;
+                    Debug.LogError("uAudio: can't play " + url + ": " + e.Message);
+                    return;
+                }
                 loaded = url;
             }
             source.Play();
@@ -50,10 +60,13 @@ namespace uAudio
         {
             using (var mp3 = new MpegFile(new MemoryStream(bytes)))
             {
+                var samples = new List<float>();
                 var buffer = new float[4096];
-                long count = 0;
-                for (int n; (n = mp3.ReadSamples(buffer, 0, buffer.Length)) > 0; ) count += n;
-                return AudioClip.Create("mp3", (int)(count / mp3.Channels), mp3.Channels, mp3.SampleRate, false);
+                for (int n; (n = mp3.ReadSamples(buffer, 0, buffer.Length)) > 0; ) samples.AddRange(new ArraySegment<float>(buffer, 0, n));
+                if (samples.Count == 0) throw new InvalidDataException("no mp3 frames");
+                AudioClip clip = AudioClip.Create("mp3", samples.Count / mp3.Channels, mp3.Channels, mp3.SampleRate, false);
+                clip.SetData(samples.ToArray(), 0);
+                return clip;
             }
         }
 
