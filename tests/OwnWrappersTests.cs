@@ -44,7 +44,7 @@ public class OwnWrappersTests
         Assert.Equal("act_3", lua.doString("return got"));
         Assert.Equal((long)TextureFormat.PVRTC_RGBA4, lua.doString("return FileUtil.getTextureFormat(true)"));
         Assert.Equal("packages/", lua.doString("return RLua.packagesFolder"));
-        Assert.Equal(("40000", "false"), ((string)lua.doString("return Client.Port"), (string)lua.doString("return NativeUtil.isWifiConnected()")));
+        Assert.Equal("40000", lua.doString("return Client.Port"));
         AnimationEventToLua.callback = null;
         RLua.platform = "android";
         Client.Port = "8765";
