@@ -46,7 +46,6 @@ namespace uAudio
                 catch (Exception e)
                 {
                     source.clip = null;
-                    loaded = null;
                     Debug.LogError("uAudio: can't play " + url + ": " + e.Message);
                     return;
                 }
@@ -86,7 +85,6 @@ namespace uAudio
         {
             Stop();
             source.clip = null;
-            loaded = null;
         }
     }
 }
