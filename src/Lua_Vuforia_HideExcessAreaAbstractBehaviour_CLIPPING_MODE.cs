@@ -7,7 +7,7 @@ public class Lua_Vuforia_HideExcessAreaAbstractBehaviour_CLIPPING_MODE : LuaObje
 	}
 
 	static public void reg(IntPtr l) {
-		getEnumTable(l, "HideExcessAreaAbstractBehaviour.CLIPPING.MODE");
+		getEnumTable(l, "HideExcessAreaAbstractBehaviour.CLIPPING_MODE");
 		LuaDLL.lua_pop(l, 1);
 	}
 }
