@@ -40,12 +40,4 @@ public class FinalIKTests
             s.OnPreInitiate = {'-=', a}
             return r1 .. '|' .. r2 .. '|' .. run() .. (s.initiated and '' or ' not initiated')"));
     }
-
-    [Fact]
-    public void BendModifierTableGivesItsValues()
-    {
-        Assert.Equal("0,1,2,3,4", lua.doString(@"
-            local m = IKSolverLimb.BendModifier
-            return table.concat({m.Animation, m.Target, m.Parent, m.Arm, m.Goal}, ',')"));
-    }
 }

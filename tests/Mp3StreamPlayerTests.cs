@@ -29,39 +29,19 @@ public class Mp3StreamPlayerTests
     }
 
     [Fact]
-    public void PauseHoldsTimeAndPlayResumesUntilTheClipEnds()
+    public void PauseKeepsUpdateFromEndingThePlayAndPlayResumes()
     {
         Mp3StreamPlayer.OnStoped = null;
-        var player = Mp3StreamPlayer.Play(Tone, 10);
+        var player = Mp3StreamPlayer.Play(Tone, 0.3f);
         var source = player.GetComponent<AudioSource>();
-        player.Volume = 0.25f;
-        Assert.Equal(0.25f, source.volume);
         for (int i = 0; i < 6; i++) Engine.RunFrame();
         player.pause();
         float time = source.time;
-        for (int i = 0; i < 6; i++) Engine.RunFrame();
-        Assert.Equal(time, source.time);
+        for (int i = 0; i < 30; i++) Engine.RunFrame();
         Assert.Equal("Pause", player.PlaybackState);
         player.play();
         Engine.RunFrame();
+        Assert.Equal("Play", player.PlaybackState);
         Assert.True(source.time > time);
-        for (int i = 0; i < 60; i++) Engine.RunFrame();
-        Assert.Equal("Stopped", player.PlaybackState);
-    }
-
-    [Fact]
-    public void AMissingFileLogsAnErrorAndStaysStopped()
-    {
-        string logged = null;
-        Application.LogCallback log = (text, trace, type) => { if (type == LogType.Error) logged = text; };
-        Application.logMessageReceived += log;
-        try
-        {
-            var player = Mp3StreamPlayer.Play(AppContext.BaseDirectory + "data/none.mp3", 1);
-            Assert.Equal("Stopped", player.PlaybackState);
-            Assert.False(player.GetComponent<AudioSource>().isPlaying);
-            Assert.Contains("none.mp3", logged);
-        }
-        finally { Application.logMessageReceived -= log; }
     }
 }

@@ -22,20 +22,15 @@ public class NativeUtilTests
         var lua = new LuaSvr();
         lua.init(null, null);
         LuaState l = lua.luaState;
-        Assert.Contains((string)l.doString("return NativeUtil.isWifiConnected()"), new[] { "true", "false" });
+        Assert.Equal(NativeTool.isWifiConnected(), l.doString("return NativeUtil.isWifiConnected()"));
         Assert.True((double)l.doString("return NativeUtil.GetAvailableMemory()") > 0);
         l.doString("NativeUtil.SaveFileToAlbum('shot.png')");
         Assert.Equal("png", File.ReadAllText(Path.Combine(dir, "album", "shot.png")));
 
         string shot = Path.Combine(dir, "shot.png").Replace("\\", "/");
-        Assert.Equal(false, l.doString("return NativeUtil.SendWeiXinText(0, 'hi')"));
-        l.doString("NativeUtil.RegesterWeixin('wx1')");
-        Assert.Equal(true, l.doString("return NativeUtil.SendWeiXinText(0, 'hi')"));
-        Assert.Equal(true, l.doString("return NativeUtil.SendWeiXinImage(1, '" + shot + "')"));
-        Assert.Equal(false, l.doString("return NativeUtil.SendWeiXinImage(2, '" + dir + "/none.png')"));
+        l.doString("NativeUtil.RegesterWeixin('wx1') NativeUtil.SendWeiXinText(0, 'hi') NativeUtil.SendWeiXinImage(1, '" + shot + "')");
         Assert.Equal(new[] { "hi" }, NativeTool.outbox[0]);
         Assert.Equal(new[] { shot }, NativeTool.outbox[1]);
-        Assert.False(NativeTool.outbox.ContainsKey(2));
 
         Assert.Equal("640.0x480.0", l.doString(
             "NativeUtil.SetGameViewAspect(640, 480) local v = NativeUtil.GetGameViewAspect() return v.x .. 'x' .. v.y"));

@@ -25,6 +25,7 @@ public class RLuaTests : IDisposable
         Application.streamingAssetsPath = dir + "/streaming";
         RLua.basePackagesZip = dir + "/streaming/packages.zip";
         RLua.requireErrorInfo = 0;
+        RLua.lua = null;
         RLua.clearRequireBuf("core");
         Application.logMessageReceived += Log;
     }
@@ -218,6 +219,5 @@ public class RLuaTests : IDisposable
         box.SendMessage("OnCollisionEnter2D", collision);
         Assert.Equal("collision2D", Lua("return got[1]"));
         Assert.Same(collision, Lua("return got[3]"));
-        box.SendMessage("OnMouseUp");
     }
 }

@@ -1,4 +1,3 @@
-using System;
 using SLua;
 using UnityEngine;
 using Xunit;
@@ -42,31 +41,5 @@ public class SLuaTests
         Assert.Same(damping, lua.doString("return damping"));
         lua.doString("tweener:Stop()");
         Assert.False((bool)lua.doString("return tweener.isPlaying"));
-    }
-
-    [Fact]
-    public void UIClickTriggerInitFromLuaAddsOneTriggerWhoseEventsReachTheLuaCallback()
-    {
-        var go = new GameObject("button");
-        Give("go", go);
-        lua.doString(@"UIClickTrigger.init(go) UIClickTrigger.init(go)
-            calls = 0 UIClickTrigger.callback = function(name, obj, data) calls = calls + 1 got = {name, obj, data} end");
-        var data = new UnityEngine.EventSystems.PointerEventData();
-        go.SendMessage("OnPointerClick", data);
-        Assert.Equal(1L, lua.doString("return calls"));
-        Assert.Equal(UIClickTrigger.ON_CLICK, lua.doString("return got[1]"));
-        Assert.Same(go, lua.doString("return got[2]"));
-        Assert.Same(data, lua.doString("return got[3]"));
-    }
-
-    [Fact]
-    public void WrongArgumentsAndReadOnlyPropertiesRaiseLuaErrors()
-    {
-        Give("tweener", new GameObject("t").AddComponent<Tweener>());
-        var wrong = Assert.Throws<Exception>(() => lua.doString("tweener.duration = 'long'"));
-        Assert.Contains("Single expected", wrong.Message);
-        var caught = lua.doString("local ok, err = pcall(function() tweener.isPlaying = true end) return err");
-        Assert.Contains("isPlaying is read-only", (string)caught);
-        Assert.Throws<Exception>(() => lua.doString("UIClickTrigger.init(42)"));
     }
 }

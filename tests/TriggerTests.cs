@@ -13,7 +13,7 @@ public class TriggerTests
         var lua = new LuaCalls();
         UIClickTrigger.callback = UIDragTrigger.callback = UISelectTrigger.callback = lua.Fn("ui");
         var go = new GameObject("button");
-        UIClickTrigger.init(go); UIClickTrigger.init(go);
+        ((SLua.LuaFunction)lua.Get("function(go) UIClickTrigger.init(go) UIClickTrigger.init(go) end")).call(go);
         UIDragTrigger.init(go); UIDragTrigger.init(go);
         UISelectTrigger.init(go); UISelectTrigger.init(go);
         var pointer = new PointerEventData();
