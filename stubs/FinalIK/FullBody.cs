@@ -5,8 +5,6 @@ namespace RootMotion.FinalIK
 {
     public enum FullBodyBipedEffector { Body, LeftShoulder, RightShoulder, LeftThigh, RightThigh, LeftHand, RightHand, LeftFoot, RightFoot }
 
-    public enum FullBodyBipedChain { LeftArm, RightArm, LeftLeg, RightLeg }
-
     public class FBIKChain { }
 
     public class IKEffector { }

@@ -1,13 +1,5 @@
-// Stand-in for the Glow11 image effect (a renderer, not rebuilt): only the names the wrappers register.
+// Stand-in for the Glow11 image effect (a renderer, not rebuilt): only the component type its wrapper names; the enum wrappers register names only.
 namespace Glow11
 {
     public class Glow11 : UnityEngine.MonoBehaviour { }
-
-    public enum BlurMode { }
-
-    public enum BlendMode { }
-
-    public enum DownsampleBlendMode { }
-
-    public enum DownsampleResolution { }
 }

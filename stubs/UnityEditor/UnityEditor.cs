@@ -10,10 +10,6 @@ namespace UnityEditor
 
     public static class EditorApplication
     {
-        public static bool isPlaying
-        {
-            get { return Engine.running; }
-            set { if (!value) Engine.Quit(); }
-        }
+        public static bool isPlaying { set { if (!value) Engine.Quit(); } }
     }
 }

@@ -4,9 +4,9 @@ using System;
 
 namespace UnityEngine
 {
-    public enum RuntimePlatform { OSXEditor = 0, OSXPlayer = 1, WindowsPlayer = 2, WindowsEditor = 7, IPhonePlayer = 8, Android = 11, LinuxPlayer = 13, LinuxEditor = 16 }
+    public enum RuntimePlatform { Android = 11, LinuxEditor = 16 }
 
-    public enum LogType { Error = 0, Assert = 1, Warning = 2, Log = 3, Exception = 4 }
+    public enum LogType { Error = 0, Warning = 2, Log = 3, Exception = 4 }
 
     public static class Application
     {
@@ -19,8 +19,6 @@ namespace UnityEngine
         public static bool isEditor = true;
 
         public static event LogCallback logMessageReceived;
-
-        public static void Quit() { Engine.Quit(); }
 
         internal static void Log(string message, LogType type)
         {

@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine.TextureFormat: the texture formats the project names.
 namespace UnityEngine
 {
-    public enum TextureFormat { RGBA32 = 4, DXT1 = 10, DXT5 = 12, PVRTC_RGB4 = 32, PVRTC_RGBA4 = 33, ETC_RGB4 = 34, ETC2_RGBA8 = 47 }
+    public enum TextureFormat { DXT1 = 10, DXT5 = 12, PVRTC_RGB4 = 32, PVRTC_RGBA4 = 33, ETC_RGB4 = 34, ETC2_RGBA8 = 47 }
 }

@@ -11,5 +11,5 @@ namespace UnityEngine
 
     public enum AvatarIKGoal { LeftFoot, RightFoot, LeftHand, RightHand }
 
-    public enum ScreenOrientation { Unknown, Portrait, PortraitUpsideDown, LandscapeLeft, LandscapeRight, AutoRotation }
+    public enum ScreenOrientation { Unknown, Portrait, PortraitUpsideDown, LandscapeLeft, LandscapeRight }
 }

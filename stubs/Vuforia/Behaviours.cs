@@ -5,10 +5,7 @@ using UnityEngine;
 
 namespace Vuforia
 {
-    public class VuforiaAbstractBehaviour : MonoBehaviour
-    {
-        public enum WorldCenterMode { }
-    }
+    public class VuforiaAbstractBehaviour : MonoBehaviour { }
 
     public class VuforiaBehaviour : VuforiaAbstractBehaviour { }
 

@@ -81,10 +81,7 @@ namespace Vuforia
         public enum Mode { }
     }
 
-    public class EyewearDevice : Device
-    {
-        public enum EyeID { }
-    }
+    public class EyewearDevice : Device { }
 
     public interface IViewerParameters { }
 

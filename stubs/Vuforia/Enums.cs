@@ -5,6 +5,4 @@ namespace Vuforia
     public enum ViewerButtonType { BUTTON_TYPE_NONE, BUTTON_TYPE_MAGNET, BUTTON_TYPE_FINGER_TOUCH, BUTTON_TYPE_BUTTON_TOUCH }
     public enum ViewerTrayAlignment { TRAY_ALIGN_BOTTOM, TRAY_ALIGN_CENTRE, TRAY_ALIGN_TOP }
     public enum WordFilterMode { }
-    public enum ImageTargetType { }
-    public enum InstanceIdType { }
 }

@@ -163,10 +163,7 @@ namespace Vuforia
         public IEnumerable<ImageTargetAbstractBehaviour> GetImageTargets() { return new ImageTargetAbstractBehaviour[0]; }
     }
 
-    public class ImageTargetBuilder
-    {
-        public enum FrameQuality { }
-    }
+    public class ImageTargetBuilder { }
 
     public class SmartTerrainBuilder
     {
@@ -235,10 +232,7 @@ namespace Vuforia
     public class Surface { }
     public class Reconstruction { }
     public class ReconstructionFromTarget { }
-    public class VirtualButton
-    {
-        public enum Sensitivity { }
-    }
+    public class VirtualButton { }
     public class TrackableSource { }
     public struct OrientedBoundingBox { }
 }
