@@ -37,8 +37,10 @@ public class Mp3StreamPlayerTests
         for (int i = 0; i < 6; i++) Engine.RunFrame();
         player.pause();
         float time = source.time;
+        source.time = 0.5f; // seeked past the length while paused: Update must not end the play
         for (int i = 0; i < 30; i++) Engine.RunFrame();
         Assert.Equal("Pause", player.PlaybackState);
+        source.time = time;
         player.play();
         Engine.RunFrame();
         Assert.Equal("Play", player.PlaybackState);
