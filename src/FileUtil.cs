@@ -37,7 +37,7 @@ public class FileUtil {
             File.Delete(tagPath);
         }
 
-        var sw = new StreamWriter(tagPath, false);
+        using var sw = new StreamWriter(tagPath, false);
         sw.Write(content);
         sw.Close();
     }
@@ -51,7 +51,7 @@ public class FileUtil {
         if (File.Exists(tagPath))
             File.Delete(tagPath);
 
-        FileStream fs = new FileStream(tagPath, FileMode.OpenOrCreate);
+        using FileStream fs = new FileStream(tagPath, FileMode.OpenOrCreate);
         fs.Write(content, 0, content.Length);
         fs.Flush();
         fs.Close();
@@ -87,7 +87,7 @@ public class FileUtil {
 
     public static void Copy(string fromFile, string toFile) {
         if(Exists(fromFile))
-        File.Copy(fromFile, checkFile(toFile), true);
+        File.Copy(checkFile(fromFile, false), checkFile(toFile), true);
     }
 
     public static void Delete(string filepath) {
@@ -97,17 +97,17 @@ public class FileUtil {
     }
 
     public static void DeleteFolder(string folderpath) {
-        Directory.Delete(folderpath);
+        Directory.Delete(checkFile(folderpath, false), true);
     }
 
     public static string[] GetFiles(string folderpath, string search, bool withSubFilders) {
          var op_search = withSubFilders ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly;
-        return Directory.GetFiles(folderpath, search, op_search);
+        return Directory.GetFiles(checkFile(folderpath, false), search, op_search);
     }
 
     public static string[] GetFolders(string folderpath, string search, bool withSubFilders) {
         var op_search = withSubFilders ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly;
-        return Directory.GetDirectories(folderpath, search, op_search);
+        return Directory.GetDirectories(checkFile(folderpath, false), search, op_search);
     }
 
     public static string GetAssetPath(string filename) {
@@ -165,7 +165,7 @@ public class FileUtil {
 			foreach (var file in files) {
 				
 				if(File.Exists(file)){
-					zip.Add(file, file.Replace (skipFolderName,string.Empty));	
+					zip.Add(file, skipFolderName.Length > 0 ? file.Replace (skipFolderName,string.Empty) : file);	
 				}else{
 					Debug.Log("文件不存在:"+file);
 				}
@@ -238,7 +238,7 @@ public class FileUtil {
                 if (directoryName.Length > 0) {
                     Directory.CreateDirectory(outPath +"/"+ directoryName);
                 }
-                if (fileName != String.Empty) {
+                if (fileName != String.Empty && (overwrite || !File.Exists(outPath + "/" + theEntry.Name))) {
 
                     using (FileStream streamWriter = File.Create(outPath + "/" + theEntry.Name)) {
                         int size = 2048;

@@ -21,7 +21,7 @@ public class FileUtilTests : IDisposable
         Assert.True(FileUtil.Exists("file://" + a));
         Assert.Equal("héllo", FileUtil.ReadFile("file://" + a));
         FileUtil.SaveBytes(dir + "/sub/c.bin", new byte[] { 1, 2, 3 });
-        FileUtil.Copy(a, b);
+        FileUtil.Copy("file://" + a, b);
         Assert.Equal("héllo", FileUtil.ReadFile(b));
         Assert.Equal(new[] { "a.txt", "c.bin" }, FileUtil.GetFiles(dir + "/sub", "*", false).Select(Path.GetFileName).OrderBy(n => n));
         Assert.Equal(3, FileUtil.GetFiles(dir, "*", true).Length);
@@ -29,10 +29,11 @@ public class FileUtilTests : IDisposable
         FileUtil.Delete("file://" + a);
         Assert.False(FileUtil.Exists(a));
         Assert.Null(FileUtil.ReadFile(a));
-        FileUtil.MakeFolder(dir + "/empty");
-        Assert.True(FileUtil.ExistsFolder("file://" + dir + "/empty"));
-        FileUtil.DeleteFolder(dir + "/empty");
-        Assert.False(FileUtil.ExistsFolder(dir + "/empty"));
+        FileUtil.MakeFolder(dir + "/full");
+        Assert.True(FileUtil.ExistsFolder("file://" + dir + "/full"));
+        FileUtil.SaveText(dir + "/full/f.txt", "");
+        FileUtil.DeleteFolder(dir + "/full");
+        Assert.False(FileUtil.ExistsFolder(dir + "/full"));
     }
 
     [Fact]
@@ -66,6 +67,8 @@ public class FileUtilTests : IDisposable
             Assert.Equal("x", File.ReadAllText(dir + o + "core/data/x.lua"));
         }
         Assert.False(File.Exists(dir + "/evil.lua"));
+        FileUtil.MakeZipFile(dir + "/whole.zip", new[] { dir + "/in/core/lua/main.lua" });
+        using (var z = new ZipFile(dir + "/whole.zip")) Assert.Equal(1L, z.Count);
     }
 
     class StringSource : IStaticDataSource
