@@ -116,6 +116,7 @@ public class SmoothDamping : MonoBehaviour {
 
     void reset()
     {
+        _v1_r = _v2_r = _v3_r = _v4_r = 0;
         // Target 0 seeds from the self fields, so set them before changing target or starting.
         if (target == 0)
         {
@@ -187,6 +188,7 @@ public class SmoothDamping : MonoBehaviour {
                     _v2 = c.g;
                     _v3 = c.b;
                     _v4 = c.a;
+                    selfColor = c;
                     type = 4;
                     break;
             }

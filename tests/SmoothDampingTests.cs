@@ -67,7 +67,6 @@ public class SmoothDampingTests
     [Fact]
     public void Target4EasesARenderersOrAGraphicsColour()
     {
-        var red = new Color(1, 0, 0);
         var rendered = new GameObject("mesh");
         var renderer = rendered.AddComponent<Renderer>();
         renderer.material.color = new Color(0, 0, 1);
@@ -76,14 +75,14 @@ public class SmoothDampingTests
         foreach (GameObject go in new[] { rendered, text.gameObject })
         {
             var damping = go.AddComponent<SmoothDamping>();
-            damping.targetColor = red;
+            damping.targetColor = Color.white;
             damping.target = 4;
         }
         Run(20);
-        Assert.InRange(renderer.material.color.b, 0.1f, 0.9f);
-        Assert.InRange(text.color.g, 0.1f, 0.9f);
+        Assert.InRange(renderer.material.color.r, 0.1f, 0.9f);
+        Assert.InRange(text.color.r, 0.1f, 0.9f);
         Run(300);
         foreach (Color c in new[] { renderer.material.color, text.color })
-            Assert.True(Vector4.Distance(new Vector4(c.r, c.g, c.b, c.a), new Vector4(1, 0, 0, 1)) < 0.02f);
+            Assert.True(Vector4.Distance(new Vector4(c.r, c.g, c.b, c.a), new Vector4(1, 1, 1, 1)) < 0.02f);
     }
 }
