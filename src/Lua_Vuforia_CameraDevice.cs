@@ -359,52 +359,62 @@ public class Lua_Vuforia_CameraDevice : LuaObject {
 		try {
 			int count = LuaDLL.lua_gettop(l);
 
-			// The out value comes back as the third result, after the flag and the call's result.
+			// The out value comes back as the third result, after the flag and the call's result. Every
+			// branch matches the same Lua arguments, so each overload is tried in turn until one finds a
+			// field of its type; the last answers for a field that none finds.
 			if (matchType(l, count, 2, typeof(string), typeof(LuaOut))) {
 				Vuforia.CameraDevice self = (Vuforia.CameraDevice)checkSelf(l);
 				string arg0;
 				checkType(l,2,out arg0);
 				bool arg1;
 				var ret = self.GetField(arg0, out arg1);
-				pushValue(l, true);
-				pushValue(l, ret);
-				pushValue(l, arg1);
-				return 3;
+				if (ret) {
+					pushValue(l, true);
+					pushValue(l, ret);
+					pushValue(l, arg1);
+					return 3;
+				}
 			}
-			else if (matchType(l, count, 2, typeof(string), typeof(LuaOut))) {
+			if (matchType(l, count, 2, typeof(string), typeof(LuaOut))) {
 				Vuforia.CameraDevice self = (Vuforia.CameraDevice)checkSelf(l);
 				string arg0;
 				checkType(l,2,out arg0);
 				Vuforia.CameraDevice.Int64Range arg1;
 				var ret = self.GetField(arg0, out arg1);
-				pushValue(l, true);
-				pushValue(l, ret);
-				pushValue(l, arg1);
-				return 3;
+				if (ret) {
+					pushValue(l, true);
+					pushValue(l, ret);
+					pushValue(l, arg1);
+					return 3;
+				}
 			}
-			else if (matchType(l, count, 2, typeof(string), typeof(LuaOut))) {
+			if (matchType(l, count, 2, typeof(string), typeof(LuaOut))) {
 				Vuforia.CameraDevice self = (Vuforia.CameraDevice)checkSelf(l);
 				string arg0;
 				checkType(l,2,out arg0);
 				float arg1;
 				var ret = self.GetField(arg0, out arg1);
-				pushValue(l, true);
-				pushValue(l, ret);
-				pushValue(l, arg1);
-				return 3;
+				if (ret) {
+					pushValue(l, true);
+					pushValue(l, ret);
+					pushValue(l, arg1);
+					return 3;
+				}
 			}
-			else if (matchType(l, count, 2, typeof(string), typeof(LuaOut))) {
+			if (matchType(l, count, 2, typeof(string), typeof(LuaOut))) {
 				Vuforia.CameraDevice self = (Vuforia.CameraDevice)checkSelf(l);
 				string arg0;
 				checkType(l,2,out arg0);
 				string arg1;
 				var ret = self.GetField(arg0, out arg1);
-				pushValue(l, true);
-				pushValue(l, ret);
-				pushValue(l, arg1);
-				return 3;
+				if (ret) {
+					pushValue(l, true);
+					pushValue(l, ret);
+					pushValue(l, arg1);
+					return 3;
+				}
 			}
-			else if (matchType(l, count, 2, typeof(string), typeof(LuaOut))) {
+			if (matchType(l, count, 2, typeof(string), typeof(LuaOut))) {
 				Vuforia.CameraDevice self = (Vuforia.CameraDevice)checkSelf(l);
 				string arg0;
 				checkType(l,2,out arg0);

@@ -63,5 +63,7 @@ public class VuforiaTests
         Assert.Equal("poster:3", f.call(target));
         Assert.Equal(TrackableBehaviour.Status.TRACKED, target.CurrentStatus);
         Assert.Same(TrackerManager.Instance, svr.luaState.doString("return TrackerManager.Instance"));
+        Assert.Equal(1.5, svr.luaState.doString(
+            "local c = CameraDevice.Instance c:SetField('zoom', 1.5) local found, v = c:GetField('zoom', nil) return v"));
     }
 }
