@@ -77,15 +77,18 @@ public class Client
 
             // Walks backwards so that removing the current entry does not shift entries not yet
             // visited.
-            for (int i = responsedClientCount - 1; i >= 0; i--)
+            lock (responsedClients)
             {
-                Client c = responsedClients[i];
+                for (int i = responsedClientCount - 1; i >= 0; i--)
+                {
+                    Client c = responsedClients[i];
 
-                lCallback.call(c.response);
+                    lCallback.call(c.response);
 
-                c.dispose();
+                    c.dispose();
 
-                responsedClients.Remove(c);
+                    responsedClients.Remove(c);
+                }
             }
         }
     }
@@ -154,6 +157,10 @@ public class Client
 
             send();          
         }
+        else
+        {
+            dispose();
+        }
     }
     private void send()
     {
@@ -212,9 +219,12 @@ public class Client
             {
                 response = stateObject.sb.ToString();
 
-                // Every finished client is queued for Update, including ones that also have
-                // callback_2.
-                responsedClients.Add(this);
+                // A finished client without callback_2 is queued for Update; the socket thread
+                // and Update share the list under its lock.
+                lock (responsedClients)
+                {
+                    if (callback_2 == null) responsedClients.Add(this);
+                }
 
                 if (callback_2 != null)
                 {
