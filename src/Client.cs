@@ -221,12 +221,14 @@ public class Client
 
                 // A finished client without callback_2 is queued for Update; the socket thread
                 // and Update share the list under its lock.
-                lock (responsedClients)
+                if (callback_2 == null)
                 {
-                    if (callback_2 == null) responsedClients.Add(this);
+                    lock (responsedClients)
+                    {
+                        responsedClients.Add(this);
+                    }
                 }
-
-                if (callback_2 != null)
+                else
                 {
                     callback_2.Invoke(this);
 
