@@ -44,7 +44,7 @@ public class Client
 
     private static List<Client> responsedClients = new List<Client>();
 
-    private Action<Client> callback_2;
+    private Action<Client> callback;
 
     private Socket clientSocket;
 
@@ -98,7 +98,7 @@ public class Client
     {
         Client client = new Client();
 
-        client.callback_2 = callback;
+        client.callback = callback;
 
         client.sendMsg(msg);
   
@@ -116,9 +116,9 @@ public class Client
     {
         IPAddress ipAddress = IPAddress.Parse(IP);
 
-        int nort = Convert.ToUInt16(Port);
+        int port = Convert.ToUInt16(Port);
 
-        IPEndPoint ipEndpoint = new IPEndPoint(ipAddress, nort);
+        IPEndPoint ipEndpoint = new IPEndPoint(ipAddress, port);
 
         clientSocket = new Socket(
     AddressFamily.InterNetwork,
@@ -219,9 +219,9 @@ public class Client
             {
                 response = stateObject.sb.ToString();
 
-                // A finished client without callback_2 is queued for Update; the socket thread
+                // A finished client without a C# callback is queued for Update; the socket thread
                 // and Update share the list under its lock.
-                if (callback_2 == null)
+                if (callback == null)
                 {
                     lock (responsedClients)
                     {
@@ -230,7 +230,7 @@ public class Client
                 }
                 else
                 {
-                    callback_2.Invoke(this);
+                    callback.Invoke(this);
 
                     dispose();
                 } 
