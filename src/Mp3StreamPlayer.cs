@@ -14,16 +14,16 @@ public class Mp3StreamPlayer :MonoBehaviour {
     uAudioStreamer audioStreamer;
 
     public static Mp3StreamPlayer Play(string url, float length) {
-        GameObject ga = new GameObject("mp3Stream:"+url);
-        var baby = ga.AddComponent<Mp3StreamPlayer>();
-        baby.audioStreamer = ga.AddComponent<uAudioStreamer>();
+        GameObject go = new GameObject("mp3Stream:"+url);
+        var player = go.AddComponent<Mp3StreamPlayer>();
+        player.audioStreamer = go.AddComponent<uAudioStreamer>();
         
-        baby.audioStreamer.my_uAudioPlayer = ga.AddComponent<uAudioPlayer>();
-        baby.audioStreamer.my_uAudioPlayer.myAudioSource = ga.AddComponent<AudioSource>();
-        baby.url = url;
-        baby.length = length;
-        baby.play();
-        return baby;
+        player.audioStreamer.my_uAudioPlayer = go.AddComponent<uAudioPlayer>();
+        player.audioStreamer.my_uAudioPlayer.myAudioSource = go.AddComponent<AudioSource>();
+        player.url = url;
+        player.length = length;
+        player.play();
+        return player;
     }
 
 	[HideInInspector]
