@@ -35,7 +35,7 @@ public class AESUtil
     public static string Decrypt(string toDecrypt, string key)
     {
         byte[] keyArray = System.Text.Encoding.ASCII.GetBytes(key);
-        byte[] toEncryptArray = Hex_16To2(toDecrypt);
+        byte[] toDecryptArray = Hex_16To2(toDecrypt);
 
         var rDel = new RijndaelManaged();
         rDel.Key = keyArray;
@@ -43,7 +43,7 @@ public class AESUtil
         rDel.Padding = PaddingMode.PKCS7;
 
         ICryptoTransform cTransform = rDel.CreateDecryptor();
-        byte[] resultArray = cTransform.TransformFinalBlock(toEncryptArray, 0, toEncryptArray.Length);
+        byte[] resultArray = cTransform.TransformFinalBlock(toDecryptArray, 0, toDecryptArray.Length);
         return System.Text.Encoding.UTF8.GetString(resultArray);
     }
 
@@ -53,14 +53,11 @@ public class AESUtil
     /// <param name="bytes"></param>
     /// <returns></returns>
     private  static  string Hex_2To16(byte[] bytes){
-        String ret_msg;
-        int len = bytes.Length;
         StringBuilder sb = new StringBuilder();
-        for(int i=0;i<len;i++){
+        for(int i=0;i<bytes.Length;i++){
             sb.Append(bytes[i].ToString("X2"));
         }
-        ret_msg = sb.ToString();
-        return ret_msg.ToLower();
+        return sb.ToString().ToLower();
     }
 
     /// <summary>
