@@ -1,5 +1,4 @@
 using System;
-using team.lua;
 using LuaInterface;
 using SLua;
 using Object = UnityEngine.Object;
