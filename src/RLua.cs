@@ -113,7 +113,7 @@ public class RLua : MonoBehaviour
 		string packagesFullpath = Application.persistentDataPath + "/" + packagesFolder;
 		// An existing packages folder means packages were already unpacked and they are not
 		// extracted again; deleting the folder forces a fresh unpack.
-		if (!Directory.Exists (Application.persistentDataPath + "/" + packagesFolder)) {//没有找到根目录
+		if (!Directory.Exists (packagesFullpath)) {//没有找到根目录
 			Directory.CreateDirectory (packagesFullpath);//建一级目录
 			StartCoroutine (unZipScripts ());//解压压缩文件 
 		} else {
