@@ -238,9 +238,10 @@ public class FileUtil {
                 if (directoryName.Length > 0) {
                     Directory.CreateDirectory(outPath +"/"+ directoryName);
                 }
-                if (fileName != String.Empty && (overwrite || !File.Exists(outPath + "/" + theEntry.Name))) {
+                string filePath = outPath + "/" + theEntry.Name;
+                if (fileName != String.Empty && (overwrite || !File.Exists(filePath))) {
 
-                    using (FileStream streamWriter = File.Create(outPath + "/" + theEntry.Name)) {
+                    using (FileStream streamWriter = File.Create(filePath)) {
                         int size = 2048;
                         byte[] data = new byte[2048];
                         while (true) {
